@@ -1,0 +1,102 @@
+// Stand-in for DevExpress: DevExpress.XtraEditors.Controls and DevExpress.XtraEditors.Mask (editor parts and enums).
+using System;
+using System.Collections.ObjectModel;
+using DevExpress.XtraEditors.Repository;
+
+namespace DevExpress.XtraEditors.Controls
+{
+    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ok, Plus, Minus, Redo, Undo, Delete, Search, Clear, Separator, Ellipsis, Combo, SpinUp, SpinDown, SpinRight, SpinLeft, DropDown }
+
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+
+    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
+
+    public enum StyleIndeterminate { Unchecked, Checked, Grayed, Inactive }
+
+    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
+
+    public enum BestFitMode { None, BestFit, BestFitResizePopup }
+
+    public class EditorButton
+    {
+        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
+        public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public ButtonPredefines Kind { get; set; }
+    }
+
+    public class EditorButtonCollection : Collection<EditorButton>
+    {
+        public void AddRange(EditorButton[] buttons)
+        {
+            foreach (EditorButton b in buttons)
+                Add(b);
+        }
+    }
+
+    public class RadioGroupItem
+    {
+        public RadioGroupItem() { }
+
+        public RadioGroupItem(object value, string description)
+        {
+            Value = value;
+            Description = description;
+        }
+
+        public object Value { get; set; }
+        public string Description { get; set; }
+    }
+
+    // Items of a radio group; changes rebuild the owner's radio buttons.
+    public class RadioGroupItemCollection : Collection<RadioGroupItem>
+    {
+        private readonly RepositoryItemRadioGroup owner;
+
+        internal RadioGroupItemCollection(RepositoryItemRadioGroup owner) { this.owner = owner; }
+
+        public void AddRange(RadioGroupItem[] items)
+        {
+            foreach (RadioGroupItem i in items)
+                Items.Add(i);
+            owner.ItemsChanged();
+        }
+
+        protected override void InsertItem(int index, RadioGroupItem item) { base.InsertItem(index, item); owner.ItemsChanged(); }
+        protected override void SetItem(int index, RadioGroupItem item) { base.SetItem(index, item); owner.ItemsChanged(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); owner.ItemsChanged(); }
+        protected override void ClearItems() { base.ClearItems(); owner.ItemsChanged(); }
+    }
+
+    // Items of a combo box; changes are copied into the owner's list.
+    public class ComboBoxItemCollection : Collection<object>
+    {
+        private readonly RepositoryItemComboBox owner;
+
+        internal ComboBoxItemCollection(RepositoryItemComboBox owner) { this.owner = owner; }
+
+        public void AddRange(object[] items)
+        {
+            foreach (object i in items)
+                Items.Add(i);
+            owner.ItemsChanged();
+        }
+
+        protected override void InsertItem(int index, object item) { base.InsertItem(index, item); owner.ItemsChanged(); }
+        protected override void SetItem(int index, object item) { base.SetItem(index, item); owner.ItemsChanged(); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); owner.ItemsChanged(); }
+        protected override void ClearItems() { base.ClearItems(); owner.ItemsChanged(); }
+    }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, Simple, Regular, RegEx, Numeric, DateTime, DateTimeAdvancingCaret, Custom }
+
+    // Edit mask settings (kept, not enforced).
+    public class MaskProperties
+    {
+        public string EditMask { get; set; }
+        public MaskType MaskType { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+}
