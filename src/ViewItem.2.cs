@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 
 using SolvoRio.Library_Resources;
-using SolvoRio.Library_Resources.Import_Table;
 
 namespace SolvoRio.VELNENIA.K9_ViewData
 {

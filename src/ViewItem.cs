@@ -6,7 +6,6 @@ using SolvoRio.Library.DBComponents;
 using SolvoRio.Library_Resources;
 using SolvoRio.LibraryResource.TableForm;
 using SolvoRio.IXNEDEX.HSComponent;
-using SolvoRio.IXNEDEX.TableForm;
 using SolvoRio.IXNEDEX.SMKTable;
 
 using SolvoRio.VELNENIA.DBBaseClass;

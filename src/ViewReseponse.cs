@@ -14,9 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
-using DevExpress.XtraGrid.Views.Card.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.BandedGrid;
 
 namespace SolvoRio.VELNENIA.K9_ViewData

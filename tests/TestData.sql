@@ -1,0 +1,48 @@
+-- The tests' own rows: branch TST, jobs T1 (two item lines, responses) and reference codes
+-- starting with 9.
+USE k9_ref;
+REPLACE INTO PDK_HS VALUES
+ ('9901.00 100', 'Test goods A', 'Second line A', 'KGM', '1', 25.00, 0, '', '1', 10.00, 0, '', '2', 0, 3.5000, 'KGM');
+REPLACE INTO AHTN_HS VALUES
+ ('9901.00.10 00', 'Test goods B', '', 'LTR', '2', 0, 1.2500, 'LTR', '1', 5.00, 0, '', '1', 15.00, 0, '');
+REPLACE INTO COUNTRY VALUES ('9A', 'Testland');
+REPLACE INTO UOM VALUES ('KGM', 'Kilogram'), ('LTR', 'Litre');
+REPLACE INTO PACKAGE_TYPE VALUES ('9P', 'Test pallet');
+REPLACE INTO SMK_ITEM_CODE VALUES ('91', 'Test brand');
+REPLACE INTO SMK_STATUS_CODE VALUES ('91', 'Test received'), ('98', 'Test released');
+REPLACE INTO SMK_ERROR_CODE VALUES ('9E1', 'Test error one');
+
+USE k9_trx;
+DELETE FROM K9_JobHeader WHERE BranchID = 'TST';
+DELETE FROM K9_JobTrader WHERE BranchID = 'TST';
+DELETE FROM K9_CargoItems WHERE BranchID = 'TST';
+DELETE FROM K9_Vehicle WHERE BranchID = 'TST';
+DELETE FROM K9_ItemCode WHERE BranchID = 'TST';
+DELETE FROM K9_RespTrx WHERE BranchID = 'TST';
+DELETE FROM K9_RespStt WHERE BranchID = 'TST';
+
+INSERT INTO K9_JobHeader (BranchID, Job_No, Open_Date, Send_Date, Send_Time, AA_RegNo, AA_Date, AA_Time, Duty_Amt, SMK_Status)
+VALUES ('TST', 'T1', '2026-10-01', '2026-10-02', '08:00', 'REG-T1', '2026-10-03', '1445', 1234.5, '98'),
+       ('TST', 'T2', '2026-10-05', NULL, '', '', NULL, '', NULL, '');
+INSERT INTO K9_JobTrader (BranchID, Job_No, Trader_Type, Name) VALUES ('TST', 'T1', 'L', 'Test Trader');
+
+INSERT INTO K9_CargoItems (BranchID, Job_No, Line_No, Int_LineNo, Product_Code, Origin, Description1, Description2, Item_ExtraDesc,
+  HS_Type, PDK_HS, AHTN_HS, Stat_Qty, Decl_Qty, Decl_Unit, Item_Amount, Liquid_Content, DutyType_Exemption, DutyRate_Exemption,
+  DutyRate_UseAV, SpecDuty_Exemption, STax_DutyType, STax_ExemptionType, STax_ExemptionRate, TBR_PackageNo, TBR_PackageUnit,
+  TBR_QtyNo, TBR_QtyUnit, Location, Lot_No, Stock_Balance, With_Vehicle, With_ItemCode, With_Excise_Gazet_Exemption,
+  Excise_ExemptionType, Excise_RateExemption, Excise_SpecExemption)
+VALUES
+ ('TST', 'T1', '0001', 1, 'P-1', '9A', 'Item one', '', '', 'P', '9901.00 100', '', 2, 2, 'KGM', 500, 0, 'E', 40,
+  1, 0, '2', 'R', 1.5, 3, '9P', 2, 'KGM', 'L1', 'LOT1', 7, 1, 1, 1, 'E', 30, 0),
+ ('TST', 'T1', '0002', 2, 'P-2', '9A', 'Item two', '', '', 'A', '', '9901.00.10 00', 5, 5, 'LTR', 80, 4.5, 'N', 0,
+  0, 0, '1', 'N', 0, 1, '9P', 5, 'LTR', '', '', 0, 0, 0, 0, '', 0, 0);
+INSERT INTO K9_Vehicle VALUES ('TST', 'T1', '0001', 'TBrand', 'TModel', 'ENG1', 'CHS1', 1500, '2025-01-15');
+INSERT INTO K9_ItemCode VALUES ('TST', 'T1', '0001', '91', 'TB-1', '', '', '', '', '', '', '', '');
+
+INSERT INTO K9_RespTrx VALUES
+ ('TST', 'T1', 1, '2026-10-02', '09:00', 'CUSRES', 'BGM-T1', 'First', 0, '91'),
+ ('TST', 'T1', 2, '2026-10-03', '14:45', 'CUSRES', 'BGM-T2', 'Second', 1234.5, '98');
+INSERT INTO K9_RespStt VALUES
+ ('TST', 'T1', 1, 1, '91', 'Received line', ''),
+ ('TST', 'T1', 2, 1, '98', 'Released line', '0001'),
+ ('TST', 'T1', 2, 2, '9E1', 'Error line', '0002');
