@@ -53,6 +53,12 @@ namespace K9Example
             Form lForm = null;
             switch (lCommand)
             {
+                case "new":
+                    lForm = new JobRec_Info("NEW", ref lTrue);
+                    break;
+                case "job":
+                    lForm = new JobRec_Info(lKey, ref lTrue);
+                    break;
                 case "item":
                     DBConnect_Value lRef = new DBConnect_Value();
                     lRef.DBConnect = new DBMethods();

@@ -5,26 +5,14 @@ namespace SolvoRio.VELNENIA.K9_ViewData
   using System.Drawing;
   using System.Windows.Forms;
   using DevExpress.Utils;
-  using DevExpress.Utils.Drawing;
-  using DevExpress.Utils.Menu;
   using DevExpress.XtraEditors;
-  using DevExpress.XtraEditors.Drawing;
-  using DevExpress.XtraEditors.ViewInfo;
   using DevExpress.XtraGrid;
   using DevExpress.XtraGrid.Columns;
   using DevExpress.XtraGrid.Views.Grid;
   using SolvoRio.IXNEDEX.HSComponent;
-  using SolvoRio.IXNEDEX.SMKTables;
   using SolvoRio.IXNEDEX.StandardForm;
-  using SolvoRio.IXNEDEX.TableForm;
-  using SolvoRio.IXNEDEX.TableForm.Columns;
-  using SolvoRio.IXNEDEX.TableForm.FormActions;
-  using SolvoRio.IXNEDEX.TableForm.FormActions.Adapters;
-  using SolvoRio.VELNENIA.C9_Class;
   using SolvoRio.VELNENIA.DBBaseClass;
-  using SolvoRio.VELNENIA.StandardClass;
   using SolvoRio.LibraryResource;
-  using SolvoRio.LibraryResource.TableForm.FormActions.Adapters;
 
   public partial class JobRec_Info : DevExpress.XtraEditors.XtraForm
   {

@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System;
 using SolvoRio.VELNENIA.ApplInfo;
-using SolvoRio.Library.Resources;
 using SolvoRio.Library.DBComponents;
 using SolvoRio.IXNEDEX.StandardForm;
-using SolvoRio.IXNEDEX.SMKTables;
-using SolvoRio.VELNENIA.C9_Class;
 
 namespace SolvoRio.VELNENIA.K9_ViewData
 {

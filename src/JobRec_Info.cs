@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using SolvoRio.Library_Resources;
+using SolvoRio.LibraryResource.TableForm;
 using SolvoRio.VELNENIA.SeekKey_Class;
 using SolvoRio.VELNENIA.CD9_Class;
 
@@ -504,5 +505,401 @@ namespace SolvoRio.VELNENIA.K9_ViewData
 			Table_CargoItem = SolvoRio.VELNENIA.ApplInfo.CDS_TableInfo.CD9Table.CargoItems;
 		}
 		#endregion Init TableName ---
+
+		#region Load ---
+		/// <summary>
+		/// Builds the record classes, fills the lookups and, in EDIT mode, shows the job's rows.
+		/// </summary>
+		private void MainDataEntry_Load(object sender, EventArgs e)
+		{
+			Init_TableName();
+			Init_BaseClass();
+
+			TableConnect.DBConnect = TableDBAccess;
+			TableConnect.DBDataset = TableDBDataset;
+			CDS_Connect.DBConnect = DBAccess;
+			CDS_Connect.DBDataset = DBDataset;
+			Open_LookupTable();
+
+			if(FormEntryMode == "EDIT")
+			{
+				LoadRecords_JobTables();
+				Job_Key = K9_SeekKey.Job_SeekKey(K9Key);
+				MyHeader_Info = MyHeader_Class.FetchRecord(Job_Key, DBDataset);
+				UpdateInputField_Header();
+				UpdateInputField_JobTrader();
+				UpdateInputField_CargoInvoice();
+				UpdateInputField_WorkNote();
+				UpdateInputField_Shipment();
+				UpdateInputField_Warehouse();
+				UpdateInputField_ExemptionType();
+				UpdateInputField_Clause();
+
+				gridContainerListing.DataSource = DBDataset.Tables[Table_Container];
+				gridSDocumentListing.DataSource = DBDataset.Tables[Table_SDocument];
+				gridItemListing.DataSource = DBDataset.Tables[Table_CargoItem];
+				NoOfItem = DBDataset.Tables[Table_CargoItem].Rows.Count;
+			}
+		}
+
+		private void Init_BaseClass()
+		{
+			MyHeader_Class = new Header_DBClass();
+			MyJobTrader_Class = new JobTrader_DBClass();
+			MyCargoInv_Class = new CargoInvoice_DBClass();
+			MyWorkNote_Class = new WorkNote_DBClass();
+			MyShipment_Class = new Shipment_DBClass();
+			MyWarehouse_Class = new WareHouse_DBClass();
+			MyExempType_Class = new ExemptionType_DBClass();
+			MyClause_Class = new Clause_DBClass();
+			LTClause_DBClass = new LTClause_DBClass();
+			K9TrxType_Class = new SMKTrxType_BaseClass();
+		}
+
+		private void Open_LookupTable()
+		{
+			SMK_LookupTable.TrxType(ref TableConnect, TxtTrxType);
+			TraderPartner_LookupTable.TraderPartner(ref TableConnect, LookUpLT);
+			TraderPartner_LookupTable.TraderPartner(ref TableConnect, LookUpOT);
+			TraderPartner_LookupTable.TraderPartner(ref TableConnect, LookUpApplicant);
+			SMK_LookupTable.OrgType(ref TableConnect, TxtLTOrgType);
+			SMK_LookupTable.OrgType(ref TableConnect, TxtAppl_OrgType);
+
+			TableResource_LookupTable.Currency(ref TableConnect, TxtInvCurrency);
+			TableResource_LookupTable.Currency(ref TableConnect, TxtFreight_Curr);
+			TableResource_LookupTable.Currency(ref TableConnect, TxtIns_Curr);
+			TableResource_LookupTable.Currency(ref TableConnect, TxtOther_Curr);
+			TableResource_LookupTable.Currency(ref TableConnect, TxtPortCurr);
+			TableForm_LookupTable.PackageType(ref TableConnect, TxtPackageType, LookupChoice.TextValue);
+			SMK_LookupTable.CargoClass(ref TableConnect, TxtCargoClass);
+			SMK_LookupTable.PortOperator(ref TableConnect, TxtPortOpr);
+
+			SMK_LookupTable.Port(ref TableConnect, TxtEntryPort_BySea);
+			SMK_LookupTable.Vessel(ref TableConnect, TxtVesselID);
+			SMK_LookupTable.CustomStation(ref TableConnect, TxtEntryStation);
+			SMK_LookupTable.BondedWarehouse(ref TableConnect, Lookup_Warehouse);
+			SMK_LookupTable.LicenseType(ref TableConnect, TxtWH_LicenseType);
+			SMK_LookupTable.CustomStation(ref TableConnect, TxtWH_Station);
+
+			SMK_LookupTable.ExemptionType(ref TableConnect, TxtGE_Type);
+			SMK_LookupTable.ExemptionType(ref TableConnect, TxtSTax_Type);
+			SMK_LookupTable.CustomStation(ref TableConnect, TxtSTax_Station);
+			SMK_LookupTable.ExemptionType(ref TableConnect, TxtSP_Type);
+
+			SMK_LookupTable.SDCode(ref TableConnect, TxtSD_Code);
+			SMK_LookupTable.SDCode(ref TableConnect, repositoryItemLookUpEdit_SDCode);
+			SMK_LookupTable.CustomStation(ref TableConnect, TxtSD_Station);
+		}
+
+		/// <summary>
+		/// Loads the job's rows of each job table into DBDataset, under the table's name.
+		/// </summary>
+		private void LoadRecords_JobTables()
+		{
+			string[] lstrTables = { Table_JobHeader, Table_JobTrader, Table_CargoInvoice, Table_Shipment, Table_WorkNote,
+			                        Table_ExemptType, Table_Warehouse, Table_Clause, Table_Container, Table_SDocument };
+			foreach(string lstrTable in lstrTables)
+			{
+				DBAccess.GetTableRecords(lstrTable, "SELECT * FROM " + lstrTable + " WHERE Job_No = @p0 AND BranchID = @p1",
+				                         ref DBDataset, K9Key.Job_No, K9Key.BranchID);
+			}
+			// The item grid names some columns apart from the item table.
+			DBAccess.GetTableRecords(Table_CargoItem, "SELECT *, Description1 AS Item_Desc1, IF(HS_Type = 'A', AHTN_HS, PDK_HS) AS HS_CODE,"
+			                         + " Decl_Qty AS DECLARE_QTY, Decl_Unit AS DECLARE_UNIT FROM " + Table_CargoItem
+			                         + " WHERE Job_No = @p0 AND BranchID = @p1 ORDER BY Int_LineNo", ref DBDataset, K9Key.Job_No, K9Key.BranchID);
+
+			// The grids' Select check box column
+			foreach(string lstrTable in new string[] { Table_Container, Table_SDocument, Table_CargoItem })
+			{
+				System.Data.DataTable lTable = DBDataset.Tables[lstrTable];
+				if(!lTable.Columns.Contains("SELECT"))
+				{
+					lTable.Columns.Add("SELECT", typeof(bool)).DefaultValue = false;
+				}
+				foreach(System.Data.DataRow lRow in lTable.Rows)
+				{
+					lRow["SELECT"] = false;
+				}
+			}
+		}
+
+		private void UpdateInputField_Header()
+		{
+			Display_InputValue.TextValue(TxtJobNo, MyHeader_Info.Job_No, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOpenDate, MyHeader_Info.Open_Date, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtTrxType, MyHeader_Info.TrxType, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtSMKCode, MyHeader_Info.SMKCode, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtTrptMode, MyHeader_Info.TrptMode, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtApplicant, MyHeader_Info.Applicant, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(LookUpApplicant, MyHeader_Info.Applicant, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtLTCode, MyHeader_Info.LTCode, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(LookUpLT, MyHeader_Info.LTCode, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOTCode, MyHeader_Info.OTCode, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(LookUpOT, MyHeader_Info.OTCode, Input_Editable.Mode_1);
+		}
+
+		private JobTrader_BaseClass.Entity_FieldName FetchRecord_JobTrader(string pTraderType)
+		{
+			Job_Key.TableKey1 = pTraderType;
+			return MyJobTrader_Class.FetchRecord(K9_SeekKey.JobTrader_SeekKey(Job_Key), DBDataset);
+		}
+
+		private void UpdateInputField_JobTrader()
+		{
+			MyJobTrader_Info = FetchRecord_JobTrader("L");
+			Display_InputValue.TextValue(TxtLTPopup_Name, MyJobTrader_Info.Name, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtLTName, MyJobTrader_Info.Name, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtLTAddress1, MyJobTrader_Info.Address1, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtLTAddress2, MyJobTrader_Info.Address2, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtLTAddress3, MyJobTrader_Info.Address3, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtLTROCNo, MyJobTrader_Info.ROCNo, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtLTOrgType, MyJobTrader_Info.OrgType, Input_Editable.Mode_1);
+
+			MyJobTrader_Info = FetchRecord_JobTrader("O");
+			Display_InputValue.TextValue(TxtOTPopup_Name, MyJobTrader_Info.Name, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOTName, MyJobTrader_Info.Name, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOTAddress1, MyJobTrader_Info.Address1, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOTAddress2, MyJobTrader_Info.Address2, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOTAddress3, MyJobTrader_Info.Address3, Input_Editable.Mode_1);
+
+			MyJobTrader_Info = FetchRecord_JobTrader("A");
+			Display_InputValue.TextValue(TxtPopup_Applicant, MyJobTrader_Info.Name, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtAppl_Name, MyJobTrader_Info.Name, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtAppl_Address1, MyJobTrader_Info.Address1, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtAppl_Address2, MyJobTrader_Info.Address2, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtAppl_Address3, MyJobTrader_Info.Address3, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtAppl_ROCNo, MyJobTrader_Info.ROCNo, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtAppl_OrgType, MyJobTrader_Info.OrgType, Input_Editable.Mode_1);
+		}
+		private void UpdateInputField_CargoInvoice()
+		{
+			MyCargoInv_Info = MyCargoInv_Class.FetchRecord(Job_Key, DBDataset);
+			Display_InputValue.TextValue(TxtInvoiceNo, MyCargoInv_Info.InvoiceNo, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtInvoiceDate, MyCargoInv_Info.InvoiceDate, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtIncoterm, MyCargoInv_Info.Incoterm, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtInvCurrency, MyCargoInv_Info.InvCurrency, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtInvoiceExRate, MyCargoInv_Info.InvoiceExRate, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtInvoiceValue, MyCargoInv_Info.InvoiceValue, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtCargoDesc1, MyCargoInv_Info.CargoDesc1, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtCargoDesc2, MyCargoInv_Info.CargoDesc2, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtGrossWT, MyCargoInv_Info.GrossWT, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtGrsWTUnit, MyCargoInv_Info.GrsWTUnit, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtVolume, MyCargoInv_Info.Volume, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtVolumeUnit, MyCargoInv_Info.VolumeUnit, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtPackageNo, MyCargoInv_Info.PackageNo, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtPackageType, MyCargoInv_Info.PackageType, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtCargoClass, MyCargoInv_Info.CargoClass, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtPortOpr, MyCargoInv_Info.PortOpr, Input_Editable.Mode_1);
+		}
+
+		private void UpdateInputField_WorkNote()
+		{
+			MyWorkNote_Info = MyWorkNote_Class.FetchRecord(Job_Key, DBDataset);
+			Display_InputValue.TextValue(TxtFreight_Amount, MyWorkNote_Info.Freight_Amount, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtFreight_Curr, MyWorkNote_Info.Freight_Curr, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtFreight_ExRate, MyWorkNote_Info.Freight_ExRate, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtFreightType, MyWorkNote_Info.FreightType, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtFreightUse, MyWorkNote_Info.FreightUse, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtIns_Amount, MyWorkNote_Info.Ins_Amount, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtIns_Curr, MyWorkNote_Info.Ins_Curr, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtIns_ExRate, MyWorkNote_Info.Ins_ExRate, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtIns_Type, MyWorkNote_Info.Ins_Type, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtIns_Use, MyWorkNote_Info.Ins_Use, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOther_Amount, MyWorkNote_Info.Other_Amount, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOther_Curr, MyWorkNote_Info.Other_Curr, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOther_ExRate, MyWorkNote_Info.Other_ExRate, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtPortAmount, MyWorkNote_Info.PortAmount, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtPortCurr, MyWorkNote_Info.PortCurr, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtPort_ExRate, MyWorkNote_Info.Port_ExRate, Input_Editable.Mode_1);
+		}
+
+		private void UpdateInputField_Shipment()
+		{
+			MyShipment_Info = MyShipment_Class.FetchRecord(Job_Key, DBDataset);
+			Display_InputValue.TextValue(TxtEntryPort_BySea, MyShipment_Info.EntryPort_BySea, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtVesselID, MyShipment_Info.VesselID, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtOBLNo, MyShipment_Info.OBLNo, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtETADate, MyShipment_Info.ETADate, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtEntryStation, MyShipment_Info.EntryStation, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtVehicleNo1, MyShipment_Info.VehicleNo1, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtVehicleNo2, MyShipment_Info.VehicleNo2, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWithMarking, MyShipment_Info.WithMarking, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtMarking, MyShipment_Info.Marking, Input_Editable.Mode_1);
+		}
+
+		private void UpdateInputField_Warehouse()
+		{
+			MyWarehouse_Info = MyWarehouse_Class.FetchRecord(Job_Key, DBDataset);
+			Display_InputValue.TextValue(TxtWarehse_Code, MyWarehouse_Info.Warehse_Code, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(Lookup_Warehouse, MyWarehouse_Info.Warehse_Code, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWHName_popup, MyWarehouse_Info.Warehouse_Name, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWarehouse_Name, MyWarehouse_Info.Warehouse_Name, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWarehouse_Address1, MyWarehouse_Info.Warehouse_Address1, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWarehouse_Address2, MyWarehouse_Info.Warehouse_Address2, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWarehouse_Address3, MyWarehouse_Info.Warehouse_Address3, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWH_RecptNo, MyWarehouse_Info.WH_RecptNo, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWH_DepositDate, MyWarehouse_Info.WH_DepositDate, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWH_RegDate, MyWarehouse_Info.WH_RegDate, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWH_LicenseType, MyWarehouse_Info.WH_LicenseType, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWH_LicenseNo, MyWarehouse_Info.WH_LicenseNo, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtWH_Station, MyWarehouse_Info.WH_Station, Input_Editable.Mode_1);
+		}
+
+		private void UpdateInputField_ExemptionType()
+		{
+			MyExempType_Info = MyExempType_Class.FetchRecord(Job_Key, DBDataset);
+			Display_InputValue.TextValue(TxtWith_GE, MyExempType_Info.With_GE, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtGE_Type, MyExempType_Info.GE_Type, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtGE_RefNo, MyExempType_Info.GE_RefNo, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(Txt_WithSTax, MyExempType_Info.WithSTax, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtSTax_Type, MyExempType_Info.STax_Type, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtSTax_Station, MyExempType_Info.STax_Station, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtSTax_RegDate, MyExempType_Info.STax_RegDate, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtSTax_RefNo, MyExempType_Info.STax_RefNo, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(Txt_WithSP, MyExempType_Info.WithSP, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtSP_Type, MyExempType_Info.SP_Type, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtSP_RefNo, MyExempType_Info.SP_RefNo, Input_Editable.Mode_1);
+		}
+
+		private void UpdateInputField_Clause()
+		{
+			MyClause_Info = MyClause_Class.FetchRecord(Job_Key, DBDataset);
+			Display_InputValue.TextValue(TxtWithClause, MyClause_Info.WithClause, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtGeneralClause, MyClause_Info.GeneralClause, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtLTClause, LTClause_DBClass.FetchRecord(Job_Key, DBDataset).LTClause, Input_Editable.Mode_1);
+			Display_InputValue.TextValue(TxtClauseStatement, MyClause_Info.ClauseStatement, Input_Editable.Mode_1);
+		}
+		#endregion Load ---
+
+		#region Event ---
+		/// <summary>
+		/// Shows the SMK code of the chosen transaction type.
+		/// </summary>
+		private void TxtTrxType_EditValueChanged(object sender, EventArgs e)
+		{
+			Appl_MainKey lKey = new Appl_MainKey();
+			lKey.SeekKey = "CODE = '" + CDS_SeekKey.FilterText(Convert.ToString(TxtTrxType.EditValue)) + "'";
+			K9TrxType_Info = K9TrxType_Class.Fetch_Record(lKey, TableDBDataset);
+			TxtSMKCode.Text = K9TrxType_Info.SMK_Code;
+		}
+
+		/// <summary>
+		/// The item of a "code - description" combo whose code is pCode; the code itself when no
+		/// item has it.
+		/// </summary>
+		private static string ComboItem(ComboBoxEdit pCombo, object pCode)
+		{
+			string lstrCode = Convert.ToString(pCode).Trim();
+			foreach(object lItem in pCombo.Properties.Items)
+			{
+				if(lItem.ToString().Split('-')[0].Trim() == lstrCode)
+				{
+					return lItem.ToString();
+				}
+			}
+			return lstrCode;
+		}
+
+		private void ContainerView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+		{
+			System.Data.DataRow lRow = ContainerView.GetDataRow(e.FocusedRowHandle);
+			if(lRow != null)
+			{
+				Display_InputValue.TextValue(TxtCTNo, lRow["CT_NO"].ToString(), Input_Editable.Mode_1);
+				Display_InputValue.TextValue(TxtCTSize, lRow["CT_SIZE"].ToString(), Input_Editable.Mode_1);
+				Display_InputValue.TextValue(TxtCTType, ComboItem(TxtCTType, lRow["CT_TYPE"]), Input_Editable.Mode_1);
+				Display_InputValue.TextValue(TxtCTStatus, ComboItem(TxtCTStatus, lRow["CT_STATUS"]), Input_Editable.Mode_1);
+			}
+		}
+
+		private void ContainerView_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
+		{
+			if(e.Column == CT_TYPE)
+			{
+				e.DisplayText = ComboItem(TxtCTType, e.Value);
+			}
+			else if(e.Column == CT_STATUS)
+			{
+				e.DisplayText = ComboItem(TxtCTStatus, e.Value);
+			}
+		}
+
+		private void DocumentView_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
+		{
+			System.Data.DataRow lRow = DocumentView.GetDataRow(e.FocusedRowHandle);
+			if(lRow != null)
+			{
+				Display_InputValue.TextValue(TxtSD_Code, lRow["CODE"].ToString(), Input_Editable.Mode_1);
+				Display_InputValue.TextValue(TxtSD_Station, lRow["STATION"].ToString(), Input_Editable.Mode_1);
+				Display_InputValue.TextValue(TxtSD_RefNo, lRow["REF_NO"].ToString(), Input_Editable.Mode_1);
+				Display_InputValue.TextValue(TxtSD_DateType, ComboItem(TxtSD_DateType, lRow["DATE_TYPE"]), Input_Editable.Mode_1);
+				Display_InputValue.TextValue(TxtSD_DateValue, Tools_DBColumn<DateTime>.FormatValue(lRow["DOC_DATE"], Default_Value.DateValue), Input_Editable.Mode_1);
+			}
+		}
+
+		/// <summary>
+		/// The Select check box of the container grid toggles the focused container.
+		/// </summary>
+		private void repositoryItemCheckEdit2_Click(object sender, EventArgs e)
+		{
+			System.Data.DataRow lRow = ContainerView.GetDataRow(ContainerView.FocusedRowHandle);
+			if(lRow != null)
+			{
+				lRow["SELECT"] = !(bool)lRow["SELECT"];
+			}
+		}
+
+		/// <summary>
+		/// The item page shows the invoice value the items are declared against.
+		/// </summary>
+		private void xtraTabControl_DataEntry_SelectedPageChanged(object sender, DevExpress.XtraTab.TabPageChangedEventArgs e)
+		{
+			if(e.Page == xtraTabPage_CargoItem)
+			{
+				TxtInvValue_Display.Text = TxtInvoiceValue.Text;
+			}
+		}
+
+		/// <summary>
+		/// F3 to F8 select the page whose caption ends with the key's name.
+		/// </summary>
+		private void CD9_MainEntry_KeyDown(object sender, KeyEventArgs e)
+		{
+			foreach(DevExpress.XtraTab.XtraTabPage lPage in xtraTabControl_DataEntry.TabPages)
+			{
+				if(e.KeyCode >= Keys.F3 && e.KeyCode <= Keys.F8 && lPage.Text.EndsWith("- " + e.KeyCode.ToString()))
+				{
+					xtraTabControl_DataEntry.SelectedTabPage = lPage;
+				}
+			}
+		}
+
+		private void btnHeaderExit_Click(object sender, EventArgs e)
+		{
+			this.Close();
+		}
+
+		/// <summary>
+		/// Opens the focused item line in ViewItem; with no item row nothing opens.
+		/// </summary>
+		private void btnView_ItemEntry_Click(object sender, EventArgs e)
+		{
+			System.Data.DataRow lRow = bandedGridView_Item.GetDataRow(bandedGridView_Item.FocusedRowHandle);
+			if(lRow == null)
+			{
+				return;
+			}
+			CDSItemKey.Job_No = K9Key.Job_No;
+			CDSItemKey.BranchID = K9Key.BranchID;
+			CDSItemKey.Line_No = lRow["Line_No"].ToString();
+			CDSItemKey.Int_LineNo = Convert.ToDecimal(lRow["Int_LineNo"]);
+			CDSItemKey.NoOfItem = NoOfItem;
+			CDSItemKey.EntryMode = "VIEW";
+			using(ViewItem lViewItem = new ViewItem(CDSItemKey, ref CDS_Connect, TableConnect))
+			{
+				lViewItem.ShowDialog(this);
+			}
+		}
+		#endregion Event ---
 	}
 }

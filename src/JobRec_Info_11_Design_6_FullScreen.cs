@@ -6,9 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 

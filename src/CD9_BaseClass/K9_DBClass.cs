@@ -78,4 +78,49 @@ namespace SolvoRio.VELNENIA.CD9_BaseClass.K9_DBClass
     {
         public ItemCode_DBClass() : base(CDS_TableInfo.CD9Table.ItemCode) { }
     }
+
+    public class CargoInvoice_DBClass : K9_DBClass<CargoInvoice_BaseClass.Entity_FieldName>
+    {
+        public CargoInvoice_DBClass() : base(CDS_TableInfo.CD9Table.CargoInvoice) { }
+    }
+
+    public class Shipment_DBClass : K9_DBClass<Shipment_BaseClass.Entity_FieldName>
+    {
+        public Shipment_DBClass() : base(CDS_TableInfo.CD9Table.Shipment) { }
+    }
+
+    public class WorkNote_DBClass : K9_DBClass<WorkNote_BaseClass.Entity_FieldName>
+    {
+        public WorkNote_DBClass() : base(CDS_TableInfo.CD9Table.WorkNote) { }
+    }
+
+    public class WareHouse_DBClass : K9_DBClass<Warehouse_BaseClass.Entity_FieldName>
+    {
+        public WareHouse_DBClass() : base(CDS_TableInfo.CD9Table.Warehouse) { }
+    }
+
+    public class ExemptionType_DBClass : K9_DBClass<ExemptionType_BaseClass.Entity_FieldName>
+    {
+        public ExemptionType_DBClass() : base(CDS_TableInfo.CD9Table.ExemptionType) { }
+    }
+
+    public class Container_DBClass : K9_DBClass<ContainerInfo_BaseClass.Entity_FieldName>
+    {
+        public Container_DBClass() : base(CDS_TableInfo.CD9Table.Container) { }
+    }
+
+    public class SDocument_DBClass : K9_DBClass<SDocument_BaseClass.Entity_FieldName>
+    {
+        public SDocument_DBClass() : base(CDS_TableInfo.CD9Table.SDocuments) { }
+    }
+
+    public class Clause_DBClass : K9_DBClass<Clause_BaseClass.Entity_FieldName>
+    {
+        public Clause_DBClass() : base(CDS_TableInfo.CD9Table.Clause) { }
+    }
+
+    // The local trader's clause is kept in the job's clause row.
+    public class LTClause_DBClass : Clause_DBClass
+    {
+    }
 }

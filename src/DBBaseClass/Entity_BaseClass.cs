@@ -10,6 +10,12 @@ namespace SolvoRio.VELNENIA.DBBaseClass
         {
             public string Job_No;
             public DateTime Open_Date;
+            public string TrxType;
+            public string SMKCode;
+            public string TrptMode;
+            public string Applicant;
+            public string LTCode;
+            public string OTCode;
         }
     }
 
@@ -18,6 +24,11 @@ namespace SolvoRio.VELNENIA.DBBaseClass
         public struct Entity_FieldName
         {
             public string Name;
+            public string Address1;
+            public string Address2;
+            public string Address3;
+            public string ROCNo;
+            public string OrgType;
         }
     }
 
@@ -89,6 +100,138 @@ namespace SolvoRio.VELNENIA.DBBaseClass
             public string IC4_HS;
             public string IC5_Type;
             public string IC5_HS;
+        }
+    }
+
+    public class ContainerInfo_BaseClass
+    {
+        public struct Entity_FieldName
+        {
+            public string CT_NO;
+            public string CT_SIZE;
+            public string CT_TYPE;
+            public string CT_STATUS;
+        }
+    }
+
+    public class SDocument_BaseClass
+    {
+        public struct Entity_FieldName
+        {
+            public string Code;
+            public string Station;
+            public string Ref_No;
+            public string Date_Type;
+            public DateTime Doc_Date;
+        }
+    }
+
+    public class CargoInvoice_BaseClass
+    {
+        public struct Entity_FieldName
+        {
+            public string InvoiceNo;
+            public DateTime InvoiceDate;
+            public string Incoterm;
+            public string InvCurrency;
+            public decimal InvoiceExRate;
+            public decimal InvoiceValue;
+            public string CargoDesc1;
+            public string CargoDesc2;
+            public decimal GrossWT;
+            public string GrsWTUnit;
+            public decimal Volume;
+            public string VolumeUnit;
+            public decimal PackageNo;
+            public string PackageType;
+            public string CargoClass;
+            public string PortOpr;
+        }
+    }
+
+    public class WorkNote_BaseClass
+    {
+        public struct Entity_FieldName
+        {
+            public decimal Freight_Amount;
+            public string Freight_Curr;
+            public decimal Freight_ExRate;
+            public string FreightType;
+            public bool FreightUse;
+            public decimal Ins_Amount;
+            public string Ins_Curr;
+            public decimal Ins_ExRate;
+            public string Ins_Type;
+            public bool Ins_Use;
+            public decimal Other_Amount;
+            public string Other_Curr;
+            public decimal Other_ExRate;
+            public decimal PortAmount;
+            public string PortCurr;
+            public decimal Port_ExRate;
+        }
+    }
+
+    public class Shipment_BaseClass
+    {
+        public struct Entity_FieldName
+        {
+            public string EntryPort_BySea;
+            public string VesselID;
+            public string OBLNo;
+            public DateTime ETADate;
+            public string EntryStation;
+            public string VehicleNo1;
+            public string VehicleNo2;
+            public bool WithMarking;
+            public string Marking;
+        }
+    }
+
+    public class Warehouse_BaseClass
+    {
+        public struct Entity_FieldName
+        {
+            public string Warehse_Code;
+            public string Warehouse_Name;
+            public string Warehouse_Address1;
+            public string Warehouse_Address2;
+            public string Warehouse_Address3;
+            public string WH_RecptNo;
+            public DateTime WH_DepositDate;
+            public DateTime WH_RegDate;
+            public string WH_LicenseType;
+            public string WH_LicenseNo;
+            public string WH_Station;
+        }
+    }
+
+    public class ExemptionType_BaseClass
+    {
+        public struct Entity_FieldName
+        {
+            public bool With_GE;
+            public string GE_Type;
+            public string GE_RefNo;
+            public bool WithSTax;
+            public string STax_Type;
+            public string STax_Station;
+            public DateTime STax_RegDate;
+            public string STax_RefNo;
+            public bool WithSP;
+            public string SP_Type;
+            public string SP_RefNo;
+        }
+    }
+
+    public class Clause_BaseClass
+    {
+        public struct Entity_FieldName
+        {
+            public bool WithClause;
+            public string GeneralClause;
+            public string LTClause;
+            public string ClauseStatement;
         }
     }
 }

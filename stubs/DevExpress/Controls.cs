@@ -5,23 +5,23 @@ using DevExpress.XtraEditors.Repository;
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Glyph, Close, Right, Left, Up, Down, Ok, Plus, Minus, Redo, Undo, Delete, Search, Clear, Separator, Ellipsis, Combo, SpinUp, SpinDown, SpinRight, SpinLeft, DropDown }
+    public enum ButtonPredefines { Ellipsis, Combo }
 
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
+    public enum BorderStyles { Default, Office2003 }
 
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
-    public enum StyleIndeterminate { Unchecked, Checked, Grayed, Inactive }
+    public enum StyleIndeterminate { Grayed, Unchecked }
 
-    public enum SearchMode { OnlyInPopup, AutoComplete, AutoFilter }
+    public enum SearchMode { OnlyInPopup, AutoComplete }
 
-    public enum BestFitMode { None, BestFit, BestFitResizePopup }
+    public enum BestFitMode { None, BestFit }
 
+    // Button of a button editor (kept, not drawn).
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
-        public EditorButton(ButtonPredefines kind) { Kind = kind; }
-        public ButtonPredefines Kind { get; set; }
+        public EditorButton() { }
+        public EditorButton(ButtonPredefines kind) { }
     }
 
     public class EditorButtonCollection : Collection<EditorButton>
@@ -90,13 +90,12 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Simple, Regular, RegEx, Numeric, DateTime, DateTimeAdvancingCaret, Custom }
+    public enum MaskType { None, Numeric }
 
     // Edit mask settings (kept, not enforced).
     public class MaskProperties
     {
         public string EditMask { get; set; }
         public MaskType MaskType { get; set; }
-        public bool UseMaskAsDisplayFormat { get; set; }
     }
 }

@@ -722,19 +722,10 @@ namespace DevExpress.XtraEditors
             get { return properties; }
         }
 
-        public bool EnterMoveNextControl { get; set; }
-
         public object EditValue
         {
             get { return Checked; }
             set { Checked = EditKeys.ToBool(value); }
-        }
-
-        protected override void OnKeyDown(KeyEventArgs e)
-        {
-            if (EditKeys.MoveNext(this, e, EnterMoveNextControl))
-                return;
-            base.OnKeyDown(e);
         }
 
         public void BeginInit() { }

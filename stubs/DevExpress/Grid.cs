@@ -256,8 +256,7 @@ namespace DevExpress.XtraGrid
                 for (int h = 0; h < count; h++)
                 {
                     DataRow r = rows[h].Row;
-                    DataGridViewRow row = new DataGridViewRow();
-                    row.CreateCells(this);
+                    DataGridViewRow row = NewRow(false);
                     FillMasterCells(row, view, r, h);
                     row.Tag = r;
                     rowOfHandle.Add(Rows.Add(row));
@@ -266,14 +265,9 @@ namespace DevExpress.XtraGrid
                     {
                         foreach (DataRow child in r.GetChildRows(rel))
                         {
-                            DataGridViewRow d = new DataGridViewRow();
-                            d.CreateCells(this);
+                            DataGridViewRow d = NewRow(true);
                             for (int i = 0; i < d.Cells.Count; i++)
-                            {
-                                if (d.Cells[i] is DataGridViewCheckBoxCell)
-                                    d.Cells[i] = new DataGridViewTextBoxCell();
                                 d.Cells[i].Value = i < detailColumns.Count ? CellText(detailView, detailColumns[i], child, -1) : "";
-                            }
                             d.Tag = child;
                             d.DefaultCellStyle.BackColor = DetailBackColor;
                             Rows.Add(d);
@@ -318,6 +312,19 @@ namespace DevExpress.XtraGrid
                 col.SortMode = DataGridViewColumnSortMode.NotSortable;
                 Columns.Add(col);
             }
+        }
+
+        // A row with a cell per grid column: check box cells under check columns of master rows,
+        // text cells elsewhere.
+        private DataGridViewRow NewRow(bool detail)
+        {
+            DataGridViewRow row = new DataGridViewRow();
+            for (int i = 0; i < Columns.Count; i++)
+            {
+                bool check = !detail && i < shownColumns.Count && IsCheckColumn(shownColumns[i]);
+                row.Cells.Add(check ? (DataGridViewCell)new DataGridViewCheckBoxCell() : new DataGridViewTextBoxCell());
+            }
+            return row;
         }
 
         private static bool IsCheckColumn(GridColumn c)
@@ -399,41 +406,66 @@ namespace DevExpress.XtraGrid
         {
             int prev = focusedHandle;
             focusedHandle = handle;
-            if (handle >= 0 && handle < rowOfHandle.Count && rowOfHandle[handle] < Rows.Count)
-            {
-                DataGridViewRow row = Rows[rowOfHandle[handle]];
-                if (CurrentCell == null || CurrentCell.RowIndex != row.Index)
-                {
-                    DataGridViewCell cell = null;
-                    foreach (DataGridViewCell c in row.Cells)
-                    {
-                        if (c.Visible)
-                        {
-                            cell = c;
-                            break;
-                        }
-                    }
-                    syncing = true;
-                    try
-                    {
-                        if (cell != null)
-                            CurrentCell = cell;
-                    }
-                    catch (InvalidOperationException)
-                    {
-                    }
-                    finally
-                    {
-                        syncing = false;
-                    }
-                }
-            }
+            ShowFocus();
             if (prev != handle)
             {
                 ColumnView view = mainView as ColumnView;
                 if (view != null)
                     view.RaiseFocusedRowChanged(prev, handle);
             }
+        }
+
+        // Makes the focused row the DataGridView's current row.
+        private void ShowFocus()
+        {
+            int handle = focusedHandle;
+            if (handle < 0 || handle >= rowOfHandle.Count || rowOfHandle[handle] >= Rows.Count)
+                return;
+            DataGridViewRow row = Rows[rowOfHandle[handle]];
+            if (CurrentCell != null && CurrentCell.RowIndex == row.Index)
+                return;
+            DataGridViewCell cell = null;
+            foreach (DataGridViewCell c in row.Cells)
+            {
+                if (c.Visible)
+                {
+                    cell = c;
+                    break;
+                }
+            }
+            syncing = true;
+            try
+            {
+                if (cell != null)
+                    CurrentCell = cell;
+            }
+            catch (InvalidOperationException)
+            {
+            }
+            finally
+            {
+                syncing = false;
+            }
+        }
+
+        // The DataGridView moves to its first row when it gets a handle or a binding context;
+        // the focused row stays.
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            bool was = syncing;
+            syncing = true;
+            try { base.OnHandleCreated(e); }
+            finally { syncing = was; }
+            ShowFocus();
+        }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            bool was = syncing;
+            syncing = true;
+            try { base.OnBindingContextChanged(e); }
+            finally { syncing = was; }
+            ShowFocus();
         }
 
         protected override void OnCurrentCellChanged(EventArgs e)
@@ -840,7 +872,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
-    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
+    public enum DrawFocusRectStyle { None, CellFocus }
 
     public class GridOptionsView
     {

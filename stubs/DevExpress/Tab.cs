@@ -7,9 +7,9 @@ using DevExpress.XtraEditors.Controls;
 
 namespace DevExpress.XtraTab
 {
-    public enum TabOrientation { Default, Horizontal, Vertical }
+    public enum TabOrientation { Default, Horizontal }
 
-    public enum ClosePageButtonShowMode { Default, InActiveTabPageHeader, InAllTabPageHeaders, InActiveTabPageAndTabControlHeader, InAllTabPagesAndTabControlHeader, InActiveTabPageHeaderAndOnMouseHover, InAllTabPageHeadersAndOnMouseHover }
+    public enum ClosePageButtonShowMode { Default, InAllTabPageHeaders }
 
     public class PageAppearance
     {

@@ -10,7 +10,7 @@ namespace DevExpress.Utils
 
     public enum HorzAlignment { Default, Near, Center, Far }
 
-    public enum DefaultBoolean { True, False, Default }
+    public enum DefaultBoolean { Default, False }
 
     // How a value becomes text: FormatString applied through IFormattable or a "{0:...}" pattern.
     public class FormatInfo
@@ -76,7 +76,6 @@ namespace DevExpress.Utils
     {
         public bool UseBackColor { get; set; }
         public bool UseForeColor { get; set; }
-        public bool UseFont { get; set; }
         public bool UseTextOptions { get; set; }
         public bool UseImage { get; set; }
     }
@@ -93,7 +92,6 @@ namespace DevExpress.Utils
 
         public Color BackColor { get; set; }
         public Color ForeColor { get; set; }
-        public Font Font { get; set; }
         public AppearanceOptions Options { get { return options; } }
         public TextOptions TextOptions { get { return textOptions; } }
     }
@@ -101,5 +99,5 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Data
 {
-    public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
+    public enum SummaryItemType { None, Sum, Count }
 }

@@ -1,5 +1,4 @@
 // Stand-in for the maker's shared library SolvoRio.IXNEDEX.HSComponent (the PDK and AHTN tariffs).
-using System;
 using System.Data;
 using System.Text.RegularExpressions;
 using DevExpress.XtraEditors;
@@ -85,20 +84,7 @@ namespace SolvoRio.IXNEDEX.HSComponent
         /// </summary>
         public FieldName Fetch_Record(Appl_MainKey pKey, DataSet pDataSet)
         {
-            DataTable table = (pDataSet == null || string.IsNullOrEmpty(pKey.TableName)) ? null : pDataSet.Tables[pKey.TableName];
-            DataRow[] rows = null;
-            if (table != null && !string.IsNullOrEmpty(pKey.SeekKey))
-            {
-                try
-                {
-                    rows = table.Select(pKey.SeekKey);
-                }
-                catch (Exception ex) when (ex is EvaluateException || ex is SyntaxErrorException)
-                {
-                    rows = null;
-                }
-            }
-            DataRow row = (rows != null && rows.Length > 0) ? rows[0] : null;
+            DataRow row = LookupBinding.FindLoadedRow(pDataSet, pKey.TableName, pKey.SeekKey);
 
             FieldName info = new FieldName();
             info.Import_DutyType = Text(row, "IMPORT_DUTYTYPE");
@@ -121,11 +107,7 @@ namespace SolvoRio.IXNEDEX.HSComponent
 
         private static string Text(DataRow pRow, string pColumn)
         {
-            if (pRow == null || !pRow.Table.Columns.Contains(pColumn))
-            {
-                return "";
-            }
-            return Tools_DBColumn<string>.FormatValue(pRow[pColumn], "").Trim();
+            return LookupBinding.TextColumn(pRow, pColumn);
         }
 
         private static decimal Amount(DataRow pRow, string pColumn)

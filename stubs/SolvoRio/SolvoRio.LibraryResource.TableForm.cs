@@ -35,10 +35,16 @@ namespace SolvoRio.LibraryResource.TableForm
     public static class TableResource_LookupTable
     {
         private const string Table_Country = "COUNTRY";
+        private const string Table_Currency = "CURRENCY";
 
         public static void Country(ref DBConnect_Value pConn, LookUpEdit pEditor)
         {
             CodeLookup.Bind(ref pConn, Table_Country, pEditor, null);
+        }
+
+        public static void Currency(ref DBConnect_Value pConn, LookUpEdit pEditor)
+        {
+            CodeLookup.Bind(ref pConn, Table_Currency, pEditor, null);
         }
     }
 

@@ -357,11 +357,63 @@ namespace SolvoRio.Library_Resources
             pEditor.DataSource = table;
         }
 
-        /// <summary>SQL reading a CODE/DESCRIPTION table with DISPLAY = "code - description".</summary>
-        internal static string CodeTableSql(string pTableName)
+        /// <summary>Binds an editor to a CODE/DESCRIPTION table (value CODE, text DISPLAY), loading pExtraColumns too.</summary>
+        internal static void BindCodeTable(ref DBConnect_Value pConn, string pTableName, LookUpEdit pEditor,
+                                           params string[] pExtraColumns)
         {
-            return "SELECT CODE, DESCRIPTION, CONCAT(CODE, ' - ', COALESCE(DESCRIPTION, '')) AS DISPLAY FROM "
+            Bind(ref pConn, pTableName, CodeTableSql(pTableName, pExtraColumns), pEditor, "CODE", "DISPLAY");
+        }
+
+        internal static void BindCodeTable(ref DBConnect_Value pConn, string pTableName, RepositoryItemLookUpEdit pEditor)
+        {
+            Bind(ref pConn, pTableName, CodeTableSql(pTableName), pEditor, "CODE", "DISPLAY");
+        }
+
+        /// <summary>
+        /// SQL reading a CODE/DESCRIPTION table (and pExtraColumns, plain column names) with
+        /// DISPLAY = "code - description".
+        /// </summary>
+        internal static string CodeTableSql(string pTableName, params string[] pExtraColumns)
+        {
+            string extra = "";
+            foreach (string column in pExtraColumns ?? new string[0])
+            {
+                extra += column + ", ";
+            }
+            return "SELECT CODE, DESCRIPTION, " + extra + "CONCAT(CODE, ' - ', COALESCE(DESCRIPTION, '')) AS DISPLAY FROM "
                    + pTableName + " ORDER BY CODE";
+        }
+
+        /// <summary>
+        /// The first row of pDataSet.Tables[pTableName] (as a lookup loaded it) that the filter
+        /// pSeekKey selects; null when the table isn't loaded, nothing matches or the filter is bad.
+        /// </summary>
+        internal static DataRow FindLoadedRow(DataSet pDataSet, string pTableName, string pSeekKey)
+        {
+            DataTable table = (pDataSet == null || string.IsNullOrEmpty(pTableName)) ? null : pDataSet.Tables[pTableName];
+            if (table == null || string.IsNullOrEmpty(pSeekKey))
+            {
+                return null;
+            }
+            try
+            {
+                DataRow[] rows = table.Select(pSeekKey);
+                return rows.Length > 0 ? rows[0] : null;
+            }
+            catch (Exception ex) when (ex is EvaluateException || ex is SyntaxErrorException)
+            {
+                return null;
+            }
+        }
+
+        /// <summary>A text column of a row, trimmed; "" for no row, no such column or NULL.</summary>
+        internal static string TextColumn(DataRow pRow, string pColumn)
+        {
+            if (pRow == null || !pRow.Table.Columns.Contains(pColumn))
+            {
+                return "";
+            }
+            return Tools_DBColumn<string>.FormatValue(pRow[pColumn], "").Trim();
         }
     }
 }
