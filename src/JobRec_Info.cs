@@ -838,14 +838,15 @@ namespace SolvoRio.VELNENIA.K9_ViewData
 		}
 
 		/// <summary>
-		/// The Select check box of the container grid toggles the focused container.
+		/// The Select check box of the container grid toggles the focused container: the clicked
+		/// check edit holds the new state.
 		/// </summary>
 		private void repositoryItemCheckEdit2_Click(object sender, EventArgs e)
 		{
 			System.Data.DataRow lRow = ContainerView.GetDataRow(ContainerView.FocusedRowHandle);
 			if(lRow != null)
 			{
-				lRow["SELECT"] = !(bool)lRow["SELECT"];
+				lRow["SELECT"] = ((CheckEdit)sender).Checked;
 			}
 		}
 

@@ -11,6 +11,9 @@ REPLACE INTO PACKAGE_TYPE VALUES ('9P', 'Test pallet');
 REPLACE INTO SMK_ITEM_CODE VALUES ('91', 'Test brand');
 REPLACE INTO SMK_STATUS_CODE VALUES ('91', 'Test received'), ('98', 'Test released');
 REPLACE INTO SMK_ERROR_CODE VALUES ('9E1', 'Test error one');
+REPLACE INTO SMK_TRX_TYPE VALUES ('9T1', 'Test import', '9K'), ('9T2', 'Test export', '9X');
+REPLACE INTO TRADER_PARTNER VALUES ('9TP', 'Test Trader');
+REPLACE INTO CURRENCY VALUES ('9CU', 'Test currency');
 
 USE k9_trx;
 DELETE FROM K9_JobHeader WHERE BranchID = 'TST';
@@ -20,11 +23,31 @@ DELETE FROM K9_Vehicle WHERE BranchID = 'TST';
 DELETE FROM K9_ItemCode WHERE BranchID = 'TST';
 DELETE FROM K9_RespTrx WHERE BranchID = 'TST';
 DELETE FROM K9_RespStt WHERE BranchID = 'TST';
+DELETE FROM K9_Container WHERE BranchID = 'TST';
+DELETE FROM K9_SDocuments WHERE BranchID = 'TST';
+DELETE FROM K9_CargoInvoice WHERE BranchID = 'TST';
+DELETE FROM K9_WorkNote WHERE BranchID = 'TST';
+DELETE FROM K9_Shipment WHERE BranchID = 'TST';
+DELETE FROM K9_Warehouse WHERE BranchID = 'TST';
+DELETE FROM K9_ExemptionType WHERE BranchID = 'TST';
+DELETE FROM K9_Clause WHERE BranchID = 'TST';
 
-INSERT INTO K9_JobHeader (BranchID, Job_No, Open_Date, Send_Date, Send_Time, AA_RegNo, AA_Date, AA_Time, Duty_Amt, SMK_Status)
-VALUES ('TST', 'T1', '2026-10-01', '2026-10-02', '08:00', 'REG-T1', '2026-10-03', '1445', 1234.5, '98'),
-       ('TST', 'T2', '2026-10-05', NULL, '', '', NULL, '', NULL, '');
-INSERT INTO K9_JobTrader (BranchID, Job_No, Trader_Type, Name) VALUES ('TST', 'T1', 'L', 'Test Trader');
+INSERT INTO K9_JobHeader (BranchID, Job_No, Open_Date, Send_Date, Send_Time, AA_RegNo, AA_Date, AA_Time, Duty_Amt, SMK_Status,
+  TrxType, SMKCode, TrptMode, Applicant, LTCode, OTCode)
+VALUES ('TST', 'T1', '2026-10-01', '2026-10-02', '08:00', 'REG-T1', '2026-10-03', '1445', 1234.5, '98', '9T1', '9K', '1 - Sea', '9TP', '9TP', ''),
+       ('TST', 'T2', '2026-10-05', NULL, '', '', NULL, '', NULL, '', '', '', '', '', '', '');
+INSERT INTO K9_JobTrader VALUES
+ ('TST', 'T1', 'L', 'Test Trader', 'L Street 1', '', '', 'ROC-L', '1'),
+ ('TST', 'T1', 'O', 'Oversea Test', 'O Street 1', '', '', '', ''),
+ ('TST', 'T1', 'A', 'Applicant Test', 'A Street 1', '', '', 'ROC-A', '1');
+INSERT INTO K9_Container VALUES ('TST', 'T1', 1, 'CONT0000001', '20FT', '1', '3'), ('TST', 'T1', 2, 'CONT0000002', '40FT', '2', '6');
+INSERT INTO K9_SDocuments VALUES ('TST', 'T1', 1, '380', 'W13', 'SD-REF-1', 'E', '2026-09-30');
+INSERT INTO K9_CargoInvoice (BranchID, Job_No, InvoiceNo, InvoiceValue) VALUES ('TST', 'T1', 'INV-T1', 5000.25);
+INSERT INTO K9_WorkNote (BranchID, Job_No, Freight_Amount, FreightUse) VALUES ('TST', 'T1', 321.50, 1);
+INSERT INTO K9_Shipment (BranchID, Job_No, OBLNo, WithMarking, Marking) VALUES ('TST', 'T1', 'OBL-T1', 1, 'MARK-T1');
+INSERT INTO K9_Warehouse (BranchID, Job_No, Warehse_Code, Warehouse_Name, WH_RegDate) VALUES ('TST', 'T1', 'WH9', 'Test Warehouse', '2026-09-01');
+INSERT INTO K9_ExemptionType (BranchID, Job_No, WithSTax, STax_RefNo) VALUES ('TST', 'T1', 1, 'ST-T1');
+INSERT INTO K9_Clause (BranchID, Job_No, WithClause, LTClause, ClauseStatement) VALUES ('TST', 'T1', 1, 'LT9', 'Statement T1');
 
 INSERT INTO K9_CargoItems (BranchID, Job_No, Line_No, Int_LineNo, Product_Code, Origin, Description1, Description2, Item_ExtraDesc,
   HS_Type, PDK_HS, AHTN_HS, Stat_Qty, Decl_Qty, Decl_Unit, Item_Amount, Liquid_Content, DutyType_Exemption, DutyRate_Exemption,

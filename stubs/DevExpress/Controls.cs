@@ -1,5 +1,4 @@
 // Stand-in for DevExpress: DevExpress.XtraEditors.Controls and DevExpress.XtraEditors.Mask (editor parts and enums).
-using System;
 using System.Collections.ObjectModel;
 using DevExpress.XtraEditors.Repository;
 

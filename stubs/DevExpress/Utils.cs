@@ -67,9 +67,8 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut() : this(Keys.None) { }
         public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; set; }
+        public Keys Key { get; }
     }
 
     public class AppearanceOptions
