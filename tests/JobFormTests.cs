@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -166,6 +167,26 @@ namespace K9_ViewData.Tests
                 PressKey(lForm, Keys.F8);
                 lForm.Find<SimpleButton>("btnView_ItemEntry").PerformClick();
                 Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Name == "ViewItem");
+            }
+        }
+
+        [Fact]
+        public void AnUnreachableDatabaseOpensNoForm()
+        {
+            ConnectionStringSettings lSetting = ConfigurationManager.ConnectionStrings["RefTable"];
+            FieldInfo lReadOnly = typeof(ConfigurationElement).GetField("readOnly", BindingFlags.Instance | BindingFlags.NonPublic)
+                               ?? typeof(ConfigurationElement).GetField("_bReadOnly", BindingFlags.Instance | BindingFlags.NonPublic);
+            lReadOnly.SetValue(lSetting, false);
+            string lConnection = lSetting.ConnectionString;
+            lSetting.ConnectionString = "Server=localhost;Port=1;Database=k9_ref;User ID=k9;Password=k9";
+            try
+            {
+                Assert.Null(K9Example.Program.OpenForm(new[] { "new" }));
+                Assert.Null(K9Example.Program.OpenForm(new[] { "responses", "T1" }));
+            }
+            finally
+            {
+                lSetting.ConnectionString = lConnection;
             }
         }
     }
