@@ -318,6 +318,8 @@ namespace SolvoRio.VELNENIA.K9_ViewData
             // 
             this.TxtPDKHS_Input.Location = new System.Drawing.Point(110, 106);
             this.TxtPDKHS_Input.Name = "TxtPDKHS_Input";
+            this.TxtPDKHS_Input.Properties.Mask.EditMask = "0000\\.00 000";
+            this.TxtPDKHS_Input.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Simple;
             this.TxtPDKHS_Input.Size = new System.Drawing.Size(100, 20);
             this.TxtPDKHS_Input.TabIndex = 11;
             this.TxtPDKHS_Input.EditValueChanged += new System.EventHandler(this.TxtPDKHS_Input_EditValueChanged);

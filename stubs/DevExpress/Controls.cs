@@ -89,12 +89,37 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric }
+    public enum MaskType { None, Numeric, Simple }
 
-    // Edit mask settings (kept, not enforced).
+    // Edit mask settings. Only a Simple mask acts: it says when typed text is whole.
     public class MaskProperties
     {
         public string EditMask { get; set; }
         public MaskType MaskType { get; set; }
+
+        // Whether typed text is posted: always without a Simple mask; with one, when the text is
+        // empty or fills the mask ('0' a digit, '\' makes the next character a literal, any other
+        // character a literal).
+        internal bool Posts(string text)
+        {
+            if (MaskType != MaskType.Simple || text.Length == 0)
+                return true;
+            int t = 0;
+            for (int m = 0; m < EditMask.Length; m++, t++)
+            {
+                char c = EditMask[m];
+                if (c == '\\' && m + 1 < EditMask.Length)
+                    c = EditMask[++m];
+                else if (c == '0')
+                {
+                    if (t >= text.Length || !char.IsDigit(text[t]))
+                        return false;
+                    continue;
+                }
+                if (t >= text.Length || text[t] != c)
+                    return false;
+            }
+            return t == text.Length;
+        }
     }
 }

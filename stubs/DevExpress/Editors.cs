@@ -74,6 +74,7 @@ namespace DevExpress.XtraEditors
         private readonly RepositoryItemTextEdit properties;
         private object editValue;
         private bool settingText;
+        private bool textByCode;
 
         public TextEdit()
         {
@@ -131,12 +132,33 @@ namespace DevExpress.XtraEditors
             return text;
         }
 
+        // Text set by code is posted at once, as EditValue is.
+        public override string Text
+        {
+            get { return base.Text; }
+            set
+            {
+                textByCode = true;
+                try
+                {
+                    base.Text = value;
+                }
+                finally
+                {
+                    textByCode = false;
+                }
+            }
+        }
+
+        // Typed text is posted (EditValue and EditValueChanged) only when its mask takes it.
         protected override void OnTextChanged(EventArgs e)
         {
-            if (!settingText)
+            bool posted = settingText || textByCode || properties.Mask.Posts(base.Text);
+            if (!settingText && posted)
                 editValue = ParseText(base.Text);
             base.OnTextChanged(e);
-            EditValueChanged?.Invoke(this, EventArgs.Empty);
+            if (posted)
+                EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
