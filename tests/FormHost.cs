@@ -48,6 +48,22 @@ namespace K9_ViewData.Tests
         }
 
         /// <summary>
+        /// Text typed into a control a key at a time: each key's character message, as the
+        /// keyboard gives it to the focused control.
+        /// </summary>
+        public static void TypeKeys(this Control pControl, string pKeys)
+        {
+            const int WM_CHAR = 0x0102;
+            MethodInfo lWndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+            pControl.Focus();
+            foreach (char lKey in pKeys)
+            {
+                lWndProc.Invoke(pControl, new object[] { Message.Create(pControl.Handle, WM_CHAR, (IntPtr)lKey, IntPtr.Zero) });
+                Application.DoEvents();
+            }
+        }
+
+        /// <summary>
         /// A key released on the form, as the keyboard gives it.
         /// </summary>
         public static void ReleaseKey(this Form pForm, Keys pKey)

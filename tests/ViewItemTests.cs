@@ -84,13 +84,15 @@ namespace K9_ViewData.Tests
                 TextEdit lInput = lForm.Find<TextEdit>("TxtPDKHS_Input");
                 DXValidationProvider lProvider = lForm.Field<DXValidationProvider>("dxValidationProvider1");
 
-                lInput.Text = "9901.00 100";
+                lInput.TypeKeys("9901.00 100");
+                Assert.Equal("9901.00 100", lInput.Text);
                 Assert.Equal("25.00", lForm.Find<TextEdit>("TxtImport_Duty").Text.Trim());
                 Assert.Equal("Test goods A", lForm.Find<TextEdit>("TxtItemDesc1").Text);
                 Assert.Equal("KGM", lForm.Find<TextEdit>("TxtStatUnit").Text);
                 Assert.Equal("", lProvider.GetError(lInput));
 
-                lInput.Text = "0000.00 000";
+                lInput.SelectAll();
+                lInput.TypeKeys("0000.00 000");
                 Assert.Equal("", lInput.Text);
                 Assert.NotEqual("", lProvider.GetError(lInput));
                 Assert.Equal("25.00", lForm.Find<TextEdit>("TxtImport_Duty").Text.Trim());
