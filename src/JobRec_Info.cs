@@ -476,12 +476,12 @@ namespace SolvoRio.VELNENIA.K9_ViewData
 			// locked and the cursor moves to the open date instead.
 			if(FormEntryMode == "EDIT")
 			{
-				TxtJobNo.Text = mJobNo;
-				TxtJobNo.Enabled = false;
-				TxtOpenDate.Focus();
 				// mJobNo keeps the job number of the record being edited, taken from the caller's
 				// key.
 				mJobNo = pK9Key.Job_No;
+				TxtJobNo.Text = mJobNo;
+				TxtJobNo.Enabled = false;
+				TxtOpenDate.Focus();
 			}
 		}
 

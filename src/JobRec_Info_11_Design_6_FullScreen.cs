@@ -521,7 +521,7 @@ namespace SolvoRio.VELNENIA.K9_ViewData
             this.TxtSD_DateValue.Properties.EditFormat.FormatString = "dd/MM/yyyy";
             this.TxtSD_DateValue.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Custom;
             this.TxtSD_DateValue.Properties.Mask.EditMask = "dd/MM/yyyy";
-            this.TxtSD_DateValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.None;
+            this.TxtSD_DateValue.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTime;
             this.TxtSD_DateValue.Properties.VistaTimeProperties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
                         new DevExpress.XtraEditors.Controls.EditorButton()});
             this.TxtSD_DateValue.Size = new System.Drawing.Size(117, 20);

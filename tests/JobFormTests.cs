@@ -40,6 +40,11 @@ namespace K9_ViewData.Tests
         [Fact]
         public void AnEditFormShowsTheHeaderTradersAndGrids()
         {
+            // The key's job number is in the field as soon as the form is built, before it loads.
+            using (Form lBuilt = K9Example.Program.OpenForm(new[] { "job", "T1" }))
+            {
+                Assert.Equal("T1", lBuilt.Find<TextEdit>("TxtJobNo").Text);
+            }
             using (Form lForm = FormHost.Open("job", "T1"))
             {
                 Assert.Equal("T1", lForm.Find<TextEdit>("TxtJobNo").Text);

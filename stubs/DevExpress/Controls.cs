@@ -89,7 +89,7 @@ namespace DevExpress.XtraEditors.Controls
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, Simple }
+    public enum MaskType { None, Numeric, Simple, DateTime }
 
     // Edit mask settings. Only a Simple mask acts: it says when typed text is whole.
     public class MaskProperties
